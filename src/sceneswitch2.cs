@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class sceneswitch2 : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+
+
+	public void level  (){
+
+		// Loads by name, which must exactly match a scene in the build settings.
+		Application.LoadLevel("Elixir Advantage");
+}
+}
