@@ -5,6 +5,7 @@ public class FenneviaFiveAds : MonoBehaviour
 {
 
     private InterstitialAd interstitial;
+    private BannerView bannerView;
 
     // Use this for initialization
     void Start()
@@ -23,7 +24,7 @@ public class FenneviaFiveAds : MonoBehaviour
     private void RequestBanner()
     {
         string adUnitId = "ca-app-pub-0000000000000000/BANNER_AD_UNIT_ID";
-        BannerView bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
+        bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
         AdRequest request = new AdRequest.Builder().Build();
         bannerView.LoadAd(request);
     }
@@ -51,6 +52,16 @@ public class FenneviaFiveAds : MonoBehaviour
         {
             interstitial.Show();
 
+        }
+    }
+
+    // The ads outlive the scene, so they are destroyed with the object that requested them.
+    void OnDestroy()
+    {
+        if (bannerView != null)
+        {
+            bannerView.Destroy();
+            interstitial.Destroy();
         }
     }
 

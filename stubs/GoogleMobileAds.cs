@@ -40,6 +40,11 @@ namespace GoogleMobileAds.Api
         {
             Console.WriteLine("Banner loaded: " + adUnitId + " at " + position);
         }
+
+        public void Destroy()
+        {
+            Console.WriteLine("Banner destroyed: " + adUnitId);
+        }
     }
 
     public class InterstitialAd
@@ -66,6 +71,11 @@ namespace GoogleMobileAds.Api
         public void Show()
         {
             Console.WriteLine("Interstitial shown: " + adUnitId);
+        }
+
+        public void Destroy()
+        {
+            Console.WriteLine("Interstitial destroyed: " + adUnitId);
         }
     }
 }
