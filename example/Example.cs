@@ -1,6 +1,5 @@
 // Plays the engine's part: starts the ads object as the engine does, then presses each button
-// named on the command line, in order, and destroys the ads object when the run ends, as the engine
-// does when the app closes.
+// named on the command line, in order.
 using System;
 using System.Reflection;
 
@@ -26,6 +25,5 @@ public static class Example
             }
             level.Invoke(Activator.CreateInstance(script), null);
         }
-        typeof(FenneviaFiveAds).GetMethod("OnDestroy", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ads, null);
     }
 }

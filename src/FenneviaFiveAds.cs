@@ -55,13 +55,12 @@ public class FenneviaFiveAds : MonoBehaviour
         }
     }
 
-    // The ads outlive the scene, so they are destroyed with the object that requested them.
+    // The banner outlives the scene, so it is destroyed with the object that requested it.
     void OnDestroy()
     {
         if (bannerView != null)
         {
             bannerView.Destroy();
-            interstitial.Destroy();
         }
     }
 

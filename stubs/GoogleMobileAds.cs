@@ -72,10 +72,5 @@ namespace GoogleMobileAds.Api
         {
             Console.WriteLine("Interstitial shown: " + adUnitId);
         }
-
-        public void Destroy()
-        {
-            Console.WriteLine("Interstitial destroyed: " + adUnitId);
-        }
     }
 }

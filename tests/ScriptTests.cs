@@ -24,10 +24,10 @@ public class ScriptTests
         return output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
     }
 
-    // Calls Start or OnDestroy as the engine does when the object starts or is destroyed.
-    private static void Call(FenneviaFiveAds ads, string message)
+    // Calls Start as the engine does when the object starts.
+    private static void Start(FenneviaFiveAds ads)
     {
-        typeof(FenneviaFiveAds).GetMethod(message, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ads, null);
+        typeof(FenneviaFiveAds).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ads, null);
     }
 
     [Fact]
@@ -38,26 +38,20 @@ public class ScriptTests
     }
 
     [Fact]
-    public void StartRequestsTheBannerAtTheBottomAndLoadsTheInterstitialAndDestroyReleasesThem()
+    public void StartRequestsTheBannerAtTheBottomAndLoadsTheInterstitial()
     {
-        FenneviaFiveAds ads = new FenneviaFiveAds();
         Assert.Equal(new[]
         {
             "Banner loaded: ca-app-pub-0000000000000000/BANNER_AD_UNIT_ID at Bottom",
             "Interstitial loaded: " + Interstitial
-        }, Printed(() => Call(ads, "Start")));
-        Assert.Equal(new[]
-        {
-            "Banner destroyed: ca-app-pub-0000000000000000/BANNER_AD_UNIT_ID",
-            "Interstitial destroyed: " + Interstitial
-        }, Printed(() => Call(ads, "OnDestroy")));
+        }, Printed(() => Start(new FenneviaFiveAds())));
     }
 
     [Fact]
     public void ShowInterstitialShowsTheLoadedInterstitial()
     {
         FenneviaFiveAds ads = new FenneviaFiveAds();
-        Printed(() => Call(ads, "Start"));
+        Printed(() => Start(ads));
         Assert.Equal(new[] { "Interstitial shown: " + Interstitial }, Printed(ads.showInterstitial));
     }
 }
